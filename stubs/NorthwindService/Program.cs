@@ -33,12 +33,12 @@ app.MapGet("/{**path}", async (HttpContext http) =>
     }
     catch (ODataException e)
     {
-        await Answer(http, root, 404, writer => writer.WriteError(new ODataError { Code = "NotFound", Message = e.Message }, false));
+        await NotFound(http, root, e.Message);
         return;
     }
     if (path.Count < 2 || path.Count > 3 || !(path.ElementAt(1) is KeySegment key))
     {
-        await Answer(http, root, 404, writer => writer.WriteError(new ODataError { Code = "NotFound", Message = "Only a record by its key, and its navigation properties, are served." }, false));
+        await NotFound(http, root, "Only a record by its key, and its navigation properties, are served.");
         return;
     }
     IEdmNavigationSource source = path.NavigationSource();
@@ -69,7 +69,7 @@ app.MapGet("/{**path}", async (HttpContext http) =>
     }
     if (record == null)
     {
-        await Answer(http, root, 404, writer => writer.WriteError(new ODataError { Code = "NotFound", Message = "No record of " + source.Name + " has that key." }, false));
+        await NotFound(http, root, "No record of " + source.Name + " has that key.");
         return;
     }
     await Answer(http, root, 200, writer =>
@@ -104,6 +104,10 @@ static object Value(JsonElement value, IEdmTypeReference type) => type.Primitive
     EdmPrimitiveTypeKind.Boolean => value.GetBoolean(),
     _ => value.GetString(),
 };
+
+// Answers 404 with an OData error that carries the message.
+Task NotFound(HttpContext http, Uri root, string message) =>
+    Answer(http, root, 404, writer => writer.WriteError(new ODataError { Code = "NotFound", Message = message }, false));
 
 // Writes one answer in OData JSON (minimal metadata) and sends it with its status and headers.
 async Task Answer(HttpContext http, Uri root, int status, Action<ODataMessageWriter> write)
